@@ -1,0 +1,33 @@
+namespace Marvelous.PracticalPattern.OOPrinciple.LSPAndDIP
+{
+    public class Bicycle : IVehicle
+    {
+        public void Run()
+        {
+        }
+    }
+
+    public class Train : IVehicle
+    {
+        public void Run()
+        {
+        }
+    }
+
+    public interface IVehicle
+    {
+        void Run();
+    }
+
+    public class Client
+    {
+        /// <summary>
+        /// Depends only on IVehicle, so any new vehicle works here without changing this class; a
+        /// null vehicle throws.
+        /// </summary>
+        public void ShowAVehicleRun(IVehicle vehicle)
+        {
+            vehicle.Run();
+        }
+    }
+}
