@@ -1,9 +1,12 @@
+using System;
+
 namespace Marvelous.PracticalPattern.OOPrinciple.LSPAndDIP
 {
     public class Bicycle : IVehicle
     {
         public void Run()
         {
+            Console.WriteLine("Bicycle runs");
         }
     }
 
@@ -11,6 +14,7 @@ namespace Marvelous.PracticalPattern.OOPrinciple.LSPAndDIP
     {
         public void Run()
         {
+            Console.WriteLine("Train runs");
         }
     }
 
